@@ -1,0 +1,58 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Threading;
+namespace BravaRel.My
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0"), EditorBrowsable(EditorBrowsableState.Advanced)]
+	internal sealed class MySettings : ApplicationSettingsBase
+	{
+		private static bool addedHandler;
+
+		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+
+		public static MySettings Default
+		{
+			get
+			{
+				if (!(addedHandler))
+				{
+					object obj = addedHandlerLockObject;
+					Monitor.Enter(obj);
+					try
+					{
+						if (!(addedHandler))
+						{
+							MyProject.Application.Shutdown += AutoSaveSettings;
+							addedHandler = true;
+						}
+					}
+					finally
+					{
+						Monitor.Exit(obj);
+					}
+				}
+				return defaultInstance;
+			}
+		}
+
+		[DebuggerNonUserCode, EditorBrowsable(EditorBrowsableState.Advanced)]
+		private static void AutoSaveSettings(System.Object sender, EventArgs e)
+		{
+			if (MyProject.Application.SaveMySettingsOnExit)
+			{
+				My.MySettingsProperty.Settings.Save();
+			}
+		}
+
+		[DebuggerNonUserCode]
+		public MySettings()
+		{
+		}
+
+		private static MySettings defaultInstance = ((MySettings)(SettingsBase.Synchronized(new MySettings())));
+	}
+}
