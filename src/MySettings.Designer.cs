@@ -55,4 +55,16 @@ namespace BravaRel.My
 
 		private static MySettings defaultInstance = ((MySettings)(SettingsBase.Synchronized(new MySettings())));
 	}
+
+	[DebuggerNonUserCode, CompilerGenerated]
+	internal static class MySettingsProperty
+	{
+		internal static MySettings Settings
+		{
+			get
+			{
+				return MySettings.Default;
+			}
+		}
+	}
 }
