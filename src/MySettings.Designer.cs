@@ -12,7 +12,7 @@ namespace BravaRel.My
 	{
 		private static bool addedHandler;
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		public static MySettings Default
 		{
@@ -20,8 +20,7 @@ namespace BravaRel.My
 			{
 				if (!(addedHandler))
 				{
-					object obj = addedHandlerLockObject;
-					Monitor.Enter(obj);
+					Monitor.Enter(addedHandlerLockObject);
 					try
 					{
 						if (!(addedHandler))
@@ -32,7 +31,7 @@ namespace BravaRel.My
 					}
 					finally
 					{
-						Monitor.Exit(obj);
+						Monitor.Exit(addedHandlerLockObject);
 					}
 				}
 				return defaultInstance;
